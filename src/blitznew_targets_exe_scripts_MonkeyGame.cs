@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Input.Touch;
@@ -438,4 +437,64 @@ class bb__Cross : bb__GameObject
 	}
 	public int bb_level_X=0;
 	public int bb_level_Y=0;
+}
+/// <summary>
+/// The target's audio device. The game plays no sound, so nothing is asked of it.
+/// </summary>
+class gxtkAudio
+{
+}
+/// <summary>
+/// The start: runs bbInit, hands on the devices that bbInit leaves null, runs bbMain and the app's
+/// OnCreate, then polls the keyboard and the mouse and runs OnUpdate at the update rate, and
+/// OnRender each frame. An exception that escapes is reported with its Monkey source locations.
+/// </summary>
+class MonkeyGame : Game
+{
+	public GraphicsDeviceManager graphics;
+	public MonkeyGame(){
+		graphics=new GraphicsDeviceManager(this);
+		IsMouseVisible=true;
+	}
+	protected override void Initialize(){
+		base.Initialize();
+		Start();
+	}
+	public void Start(){
+		bb_.bbInit();
+		bb_graphics.bb_renderDevice=GraphicsDevice;
+		bb_graphics.bb_context=new bb_graphics_GraphicsContext(GraphicsDevice);
+		bb_input.bb_device=new bb_input_InputDevice();
+		bb_audio.bb_SetAudioDevice(new gxtkAudio());
+		bb_app.bb_device3=new bb_app_AppDevice(this);
+		bb_.bbMain();
+		bb_app.bb_device3.bb_app.bbm_OnCreate();
+	}
+	protected override void Update(GameTime gameTime){
+		UpdateWith(Keyboard.GetState(),Mouse.GetState());
+	}
+	/// <summary>
+	/// One update: the input device takes this poll's readings, then the app updates.
+	/// </summary>
+	public void UpdateWith(KeyboardState keys,MouseState mouse){
+		bb_input.bb_device.PollInput(keys,mouse);
+		bb_app.bb_device3.bb_app.bbm_OnUpdate();
+	}
+	protected override void Draw(GameTime gameTime){
+		GraphicsDevice.Clear(Color.Black);
+		bb_graphics.bb_context.Begin();
+		bb_app.bb_device3.bb_app.bbm_OnRender();
+		bb_graphics.bb_context.End();
+	}
+	static int Main(){
+		try{
+			using(MonkeyGame game=new MonkeyGame()){
+				game.Run();
+			}
+			return 0;
+		}catch(System.Exception ex){
+			System.Console.Error.WriteLine(bb_std_lang.ErrorReport(ex));
+			return 1;
+		}
+	}
 }
