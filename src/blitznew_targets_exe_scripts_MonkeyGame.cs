@@ -481,6 +481,12 @@ class MonkeyGame : Game
 		bb_app.bb_device3.bb_app.bbm_OnUpdate();
 	}
 	protected override void Draw(GameTime gameTime){
+		RenderFrame();
+	}
+	/// <summary>
+	/// One frame on a cleared back buffer: the app renders between the context's Begin and End.
+	/// </summary>
+	public void RenderFrame(){
 		GraphicsDevice.Clear(Color.Black);
 		bb_graphics.bb_context.Begin();
 		bb_app.bb_device3.bb_app.bbm_OnRender();
