@@ -110,7 +110,7 @@ class bb__BGManagement : bb__GameObject{
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<480>";
 			t_+=1;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<481>";
-			if(this.bb_Levels[i]!=1279 && this.bb_Levels[i]<451 && this.bb_Levels[i]>452){
+			if(this.bb_Levels[i]!=1279 && (this.bb_Levels[i]<451 || this.bb_Levels[i]>452)){
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<481>";
 				this.bb_Levels[i]=int.Parse(c);
 			}
