@@ -48,7 +48,9 @@ public class RuntimeTests
 		var copy = Directory.CreateTempSubdirectory().FullName;
 		foreach (var file in Directory.GetFiles(bin, "*", SearchOption.AllDirectories))
 		{
-			var to = Path.Combine(copy, Path.GetRelativePath(bin, file));
+			var name = Path.GetRelativePath(bin, file);
+			if (name.StartsWith("runtimes") && !name.StartsWith("runtimes/linux")) continue;
+			var to = Path.Combine(copy, name);
 			Directory.CreateDirectory(Path.GetDirectoryName(to));
 			File.Copy(file, to);
 		}
