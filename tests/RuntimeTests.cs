@@ -42,7 +42,7 @@ public class RuntimeTests
 	});
 
 	[Fact]
-	public void AnEscapedErrorIsReportedWithTheMonkeySourceLocationsAndExitCode1()
+	public async Task AnEscapedErrorIsReportedWithTheMonkeySourceLocationsAndExitCode1()
 	{
 		var bin = AppContext.BaseDirectory;
 		var copy = Directory.CreateTempSubdirectory().FullName;
@@ -63,6 +63,6 @@ public class RuntimeTests
 		Assert.Equal(1, run.ExitCode);
 		Assert.Equal("800\n480\n", output);
 		var at = "\n  at D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<";
-		Assert.Equal("Monkey runtime error: FormatException: The input string 'x' was not in a correct format." + at + "469>" + at + "553>" + at + "2235>\n", error.Result);
+		Assert.Equal("Monkey runtime error: FormatException: The input string 'x' was not in a correct format." + at + "469>" + at + "553>" + at + "2235>\n", await error);
 	}
 }
