@@ -110,6 +110,11 @@ static class Play
 	public static Color[] Frame()
 	{
 		game.RenderFrame();
+		return BackBuffer();
+	}
+
+	public static Color[] BackBuffer()
+	{
 		var pixels = new Color[800 * 480];
 		game.GraphicsDevice.GetBackBufferData(pixels);
 		return pixels;
@@ -127,9 +132,7 @@ static class Pixels
 		bb_graphics.bb_SetColor(255, 255, 255);
 		foreach (var (text, x, y) in texts) bb_graphics.bb_DrawText(text, x, y, 0, 0);
 		bb_graphics.bb_context.End();
-		var pixels = new Color[800 * 480];
-		device.GetBackBufferData(pixels);
-		return pixels;
+		return Play.BackBuffer();
 	}
 
 	/// <summary>Which pixels of rows top to bottom are pure white: the cores of the glyphs.</summary>
