@@ -786,9 +786,9 @@ internal class bb__MyGame : bb_app_App
 						}
 					}
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2312>";
-					// The middle figure is 300 divided by the frame time, truncated to an int. For
-					// example, a frame time of 20 ms shows 15.
-					bb_graphics.bb_DrawText(" (Frame time: "+bb_dt.bb_frametime+" ms)"+bb_FPS+" FPS "+((int)(300.0f/bb_dt.bb_frametime))+" Objects "+bb_.bb_GameObjectList.bbm_Count(),0.0f,20.0f,0.0f,0.0f);
+					// The middle figure is 1000 divided by the frame time, truncated to an int. For
+					// example, a frame time of 20 ms shows 50.
+					bb_graphics.bb_DrawText(" (Frame time: "+bb_dt.bb_frametime+" ms)"+bb_FPS+" FPS "+((int)(1000.0f/bb_dt.bb_frametime))+" Objects "+bb_.bb_GameObjectList.bbm_Count(),0.0f,20.0f,0.0f,0.0f);
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2314>";
 					bb_graphics.bb_SetColor(255.0f,0.0f,0.0f);
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2315>";

@@ -32,7 +32,7 @@ bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.mon
 		}
 		
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<799>";
-		if(bb_input.bb_TouchHit(0) != 0 && bb_input.bb_TouchX(0) > bb_graphics.bb_DeviceWidth() / 2 - 96 && bb_input.bb_TouchX(0) < bb_graphics.bb_DeviceWidth() / 2 + 96 && bb_input.bb_TouchY(0) < (bb_graphics.bb_DeviceHeight() / 2) + 96 && bb_input.bb_TouchY(0) > (bb_graphics.bb_DeviceHeight() / 2) - 96) {
+		if(bb_input.bb_TouchHit(0) != 0 && bb_input.bb_TouchX(0) > bb_graphics.bb_DeviceWidth() / 2 - 96 && bb_input.bb_TouchX(0) < bb_graphics.bb_DeviceWidth() / 2 + 96 && bb_input.bb_TouchY(0) < (bb_graphics.bb_DeviceHeight() / 2) + 96 && bb_input.bb_TouchY(0) > (bb_graphics.bb_DeviceHeight() / 2) - 96 && bb_playerFunction >= 0 && bb_playerFunction < 6) {
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<799>";
 			t_show = 1;
 		}
@@ -1481,10 +1481,10 @@ bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.mon
 		}
 		
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1479>";
-		// Wall, ceiling, pickup and hazard checks only run while the sprite frame bb_srcX is below
-		// 624. The death pause sets it to 792, and teleport frames sit at 648 to 792, so none of
-		// these checks apply in those phases.
-		if(bb_srcX < 624) {
+		// Wall, ceiling, pickup and hazard checks only run while the sprite frame bb_srcX is 624
+		// (the last walk-left cell) or below. The death pause sets it to 792, and teleport frames
+		// sit at 648 to 792, so none of these checks apply in those phases.
+		if(bb_srcX <= 624) {
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1480>";
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1480>";
 			bb_list_Enumerator t_enum=bb_.bb_GameObjectList.bbm_ObjectEnumerator();

@@ -174,6 +174,10 @@ public class DeathTests
 		Enter(1, 0, 136);
 		Assert.Equal((-1, -1000f), (Player.bb_playerFunction, Player.bb_y));
 		Assert.Single(All<bb__PlayerDeath>());
+		Player.bb_energy = 5;
+		Touch(400, 240);
+		Assert.Equal(5, Player.bb_energy);
+		Assert.Empty(All<bb__Weapon>());
 		Steps(3);
 		Assert.NotEmpty(All<bb__Boom>());
 		Steps(60);

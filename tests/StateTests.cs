@@ -100,7 +100,7 @@ public class RateTests
 			("bg_loaded=520Levels_lenth=133119 level_X=0 level_Y=0", 50, 50),
 			("Players=1", 0, 60),
 			("Cross: level_X=0 level_Y=0 x=72", 0, 60),
-			(" (Frame time: " + dt.bb_frametime + " ms)25 FPS " + (int)(300f / dt.bb_frametime) + " Objects " + bb_.bb_GameObjectList.bbm_Count(), 0, 20));
+			(" (Frame time: " + dt.bb_frametime + " ms)25 FPS " + (int)(1000f / dt.bb_frametime) + " Objects " + bb_.bb_GameObjectList.bbm_Count(), 0, 20));
 		Assert.Equal(Pixels.White(expected, 0, 160), Pixels.White(Frame(), 0, 160));
 	});
 }
