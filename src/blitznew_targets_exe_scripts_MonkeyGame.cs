@@ -22,20 +22,16 @@ class bb__BGManagementScroll : bb__GameObject
 			bb_x = 0.0f;
 			bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<241>";
 			bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<241>";
-			bb_list_Enumerator bbt_0 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+			bb_list_Enumerator bbt_enum = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 			bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<241>";
-			while(bbt_0.bbm_HasNext()){
+			while(bbt_enum.bbm_HasNext()){
 				bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<241>";
-				bb__GameObject bbt_go = (bb__GameObject)(bbt_0.bbm_NextObject());
+				bb__GameObject bbt_go = bbt_enum.bbm_NextObject();
 				bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<242>";
-				bb__GameObject bbt_1 = bbt_go;
-				bb__GameObject bbt_2 = bbt_go;
-				bb__GameObject bbt_3 = bbt_go;
-				bb__GameObject bbt_4 = bbt_go;
 				// Each "as" test gives back the object only when it is of that Plane type, else
 				// null. So this is true only for Plane1 to Plane4 objects, and only they are
 				// removed before the new tiles are added.
-				if(bbt_go==((bbt_1 as bb__Plane1 != null) ? (bb__Plane1)(bbt_1) : null) || bbt_go==((bbt_2 as bb__Plane2 != null) ? (bb__Plane2)(bbt_2) : null) || bbt_go==((bbt_3 as bb__Plane3 != null) ? (bb__Plane3)(bbt_3) : null) || bbt_go==((bbt_4 as bb__Plane4 != null) ? (bb__Plane4)(bbt_4) : null)){
+				if(bbt_go==(bbt_go as bb__Plane1) || bbt_go==(bbt_go as bb__Plane2) || bbt_go==(bbt_go as bb__Plane3) || bbt_go==(bbt_go as bb__Plane4)){
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<243>";
 					bb_.bb_GameObjectList.bbm_Remove(bbt_go);
 				}
@@ -44,9 +40,9 @@ class bb__BGManagementScroll : bb__GameObject
 			// Each outer loop runs twice: x offsets 0 and 312, y offsets 0 and 240. That builds a
 			// 2x2 block of screens. 312 is 13 columns of 24 px and 240 is 10 rows of 24 px, so the
 			// screens meet edge to edge.
-			for(int bbt_5 = 0;bbt_5<=312;bbt_5=bbt_5+312){
+			for(int bbt_screenX = 0;bbt_screenX<=312;bbt_screenX=bbt_screenX+312){
 				bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<260>";
-				for(int bbt_6 = 0;bbt_6<=240;bbt_6=bbt_6+240){
+				for(int bbt_screenY = 0;bbt_screenY<=240;bbt_screenY=bbt_screenY+240){
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<261>";
 					// The check runs before each of the four screens. A screen reads 4 layers of
 					// 130 entries, which is 520 in all, so the level index lands on a multiple of
@@ -59,9 +55,9 @@ class bb__BGManagementScroll : bb__GameObject
 					// Rows 0..9 and columns 0..12 give 130 tiles per layer per screen. All four
 					// layers must keep these same bounds, or the shared level index stops lining
 					// up with the next layer's data.
-					for(int bbt_7 = 0;bbt_7<=9;bbt_7=bbt_7+1){
+					for(int bbt_row = 0;bbt_row<=9;bbt_row=bbt_row+1){
 						bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<263>";
-						for(int bbt_8 = 0;bbt_8<=12;bbt_8=bbt_8+1){
+						for(int bbt_column = 0;bbt_column<=12;bbt_column=bbt_column+1){
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<264>";
 							// A level value of 448 means no tile is created for this cell in
 							// layers 4, 3 and 2. The index still moves on, so the rest of the data
@@ -77,20 +73,20 @@ class bb__BGManagementScroll : bb__GameObject
 								// The position is the cell offset plus the screen offset. For
 								// example, column 12 on the right-hand screen is at 12*24+312 =
 								// 600.
-								bbt_new_pln_1.bb_x = (float)(bbt_8*24+bbt_5);
+								bbt_new_pln_1.bb_x = bbt_column*24+bbt_screenX;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<269>";
-								bbt_new_pln_1.bb_y = (float)(bbt_7*24+bbt_6);
+								bbt_new_pln_1.bb_y = bbt_row*24+bbt_screenY;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<271>";
 								// The tile value splits into a sheet row (value / 64) and a column
 								// (the remainder). For example, 130 gives row 2 and column 2, so
 								// the source is (48, 48) in a 24x24 cut.
-								int bbt_9 = bb_Levels[bb_bg_loaded]/64;
+								int bbt_sheetRow = bb_Levels[bb_bg_loaded]/64;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<272>";
-								int bbt_10 = bb_Levels[bb_bg_loaded]-bbt_9*64;
+								int bbt_sheetColumn = bb_Levels[bb_bg_loaded]-bbt_sheetRow*64;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<274>";
-								bbt_new_pln_1.bb_srcX = bbt_10*24;
+								bbt_new_pln_1.bb_srcX = bbt_sheetColumn*24;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<275>";
-								bbt_new_pln_1.bb_srcY = bbt_9*24;
+								bbt_new_pln_1.bb_srcY = bbt_sheetRow*24;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<276>";
 								bbt_new_pln_1.bb_srcWidth = 24;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<277>";
@@ -120,9 +116,9 @@ class bb__BGManagementScroll : bb__GameObject
 						}
 					}
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<288>";
-					for(int bbt_11 = 0;bbt_11<=9;bbt_11=bbt_11+1){
+					for(int bbt_row = 0;bbt_row<=9;bbt_row=bbt_row+1){
 						bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<289>";
-						for(int bbt_12 = 0;bbt_12<=12;bbt_12=bbt_12+1){
+						for(int bbt_column = 0;bbt_column<=12;bbt_column=bbt_column+1){
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<290>";
 							if(bb_Levels[bb_bg_loaded]!=448){
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<291>";
@@ -132,17 +128,17 @@ class bb__BGManagementScroll : bb__GameObject
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<293>";
 								bbt_new_pln_2.bb_image = bb_graphics.bb_LoadImage("IMAGES.png",1,bb_graphics_Image.bb_DefaultFlags);
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<294>";
-								bbt_new_pln_2.bb_x = (float)(bbt_12*24+bbt_5);
+								bbt_new_pln_2.bb_x = bbt_column*24+bbt_screenX;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<295>";
-								bbt_new_pln_2.bb_y = (float)(bbt_11*24+bbt_6);
+								bbt_new_pln_2.bb_y = bbt_row*24+bbt_screenY;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<297>";
-								int bbt_13 = bb_Levels[bb_bg_loaded]/64;
+								int bbt_sheetRow = bb_Levels[bb_bg_loaded]/64;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<298>";
-								int bbt_14 = bb_Levels[bb_bg_loaded]-bbt_13*64;
+								int bbt_sheetColumn = bb_Levels[bb_bg_loaded]-bbt_sheetRow*64;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<300>";
-								bbt_new_pln_2.bb_srcX = bbt_14*24;
+								bbt_new_pln_2.bb_srcX = bbt_sheetColumn*24;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<301>";
-								bbt_new_pln_2.bb_srcY = bbt_13*24;
+								bbt_new_pln_2.bb_srcY = bbt_sheetRow*24;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<302>";
 								bbt_new_pln_2.bb_srcWidth = 24;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<303>";
@@ -168,9 +164,9 @@ class bb__BGManagementScroll : bb__GameObject
 						}
 					}
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<314>";
-					for(int bbt_15 = 0;bbt_15<=9;bbt_15=bbt_15+1){
+					for(int bbt_row = 0;bbt_row<=9;bbt_row=bbt_row+1){
 						bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<315>";
-						for(int bbt_16 = 0;bbt_16<=12;bbt_16=bbt_16+1){
+						for(int bbt_column = 0;bbt_column<=12;bbt_column=bbt_column+1){
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<316>";
 							if(bb_Levels[bb_bg_loaded]!=448){
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<317>";
@@ -180,17 +176,17 @@ class bb__BGManagementScroll : bb__GameObject
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<319>";
 								bbt_new_pln_3.bb_image = bb_graphics.bb_LoadImage("IMAGES.png",1,bb_graphics_Image.bb_DefaultFlags);
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<320>";
-								bbt_new_pln_3.bb_x = (float)(bbt_16*24+bbt_5);
+								bbt_new_pln_3.bb_x = bbt_column*24+bbt_screenX;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<321>";
-								bbt_new_pln_3.bb_y = (float)(bbt_15*24+bbt_6);
+								bbt_new_pln_3.bb_y = bbt_row*24+bbt_screenY;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<323>";
-								int bbt_17 = bb_Levels[bb_bg_loaded]/64;
+								int bbt_sheetRow = bb_Levels[bb_bg_loaded]/64;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<324>";
-								int bbt_18 = bb_Levels[bb_bg_loaded]-bbt_17*64;
+								int bbt_sheetColumn = bb_Levels[bb_bg_loaded]-bbt_sheetRow*64;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<327>";
-								bbt_new_pln_3.bb_srcX = bbt_18*24;
+								bbt_new_pln_3.bb_srcX = bbt_sheetColumn*24;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<328>";
-								bbt_new_pln_3.bb_srcY = bbt_17*24;
+								bbt_new_pln_3.bb_srcY = bbt_sheetRow*24;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<329>";
 								bbt_new_pln_3.bb_srcWidth = 24;
 								bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<330>";
@@ -214,9 +210,9 @@ class bb__BGManagementScroll : bb__GameObject
 						}
 					}
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<342>";
-					for(int bbt_19 = 0;bbt_19<=9;bbt_19=bbt_19+1){
+					for(int bbt_row = 0;bbt_row<=9;bbt_row=bbt_row+1){
 						bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<343>";
-						for(int bbt_20 = 0;bbt_20<=12;bbt_20=bbt_20+1){
+						for(int bbt_column = 0;bbt_column<=12;bbt_column=bbt_column+1){
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<345>";
 							bb__Plane1 bbt_new_pln = null;
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<346>";
@@ -224,15 +220,15 @@ class bb__BGManagementScroll : bb__GameObject
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<347>";
 							bbt_new_pln.bb_image = bb_graphics.bb_LoadImage("IMAGES.png",1,bb_graphics_Image.bb_DefaultFlags);
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<348>";
-							bbt_new_pln.bb_x = (float)(bbt_20*24+bbt_5);
+							bbt_new_pln.bb_x = bbt_column*24+bbt_screenX;
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<349>";
-							bbt_new_pln.bb_y = (float)(bbt_19*24+bbt_6);
+							bbt_new_pln.bb_y = bbt_row*24+bbt_screenY;
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<350>";
 							// The row and column are read before the index moves on. The source
 							// rectangle set below still uses this cell's value.
-							int bbt_21 = bb_Levels[bb_bg_loaded]/64;
+							int bbt_sheetRow = bb_Levels[bb_bg_loaded]/64;
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<352>";
-							int bbt_22 = bb_Levels[bb_bg_loaded]-bbt_21*64;
+							int bbt_sheetColumn = bb_Levels[bb_bg_loaded]-bbt_sheetRow*64;
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<353>";
 							bb_bg_loaded=bb_bg_loaded+1;
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<354>";
@@ -241,9 +237,9 @@ class bb__BGManagementScroll : bb__GameObject
 								bb_bg_loaded=0;
 							}
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<356>";
-							bbt_new_pln.bb_srcX = bbt_22*24;
+							bbt_new_pln.bb_srcX = bbt_sheetColumn*24;
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<357>";
-							bbt_new_pln.bb_srcY = bbt_21*24;
+							bbt_new_pln.bb_srcY = bbt_sheetRow*24;
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<358>";
 							bbt_new_pln.bb_srcWidth = 24;
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<359>";
@@ -265,15 +261,14 @@ class bb__BGManagementScroll : bb__GameObject
 		}
 		bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<370>";
 		bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<370>";
-		bb_list_Enumerator bbt_23 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+		bb_list_Enumerator bbt_enum_2 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 		bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<370>";
-		while(bbt_23.bbm_HasNext()){
+		while(bbt_enum_2.bbm_HasNext()){
 			bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<370>";
-			bb__GameObject bbt_go_2 = (bb__GameObject)(bbt_23.bbm_NextObject());
+			bb__GameObject bbt_go_2 = bbt_enum_2.bbm_NextObject();
 			bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<371>";
-			bb__GameObject bbt_25 = bbt_go_2;
 			// Only Player objects drive the scrolling. Every other object is skipped here.
-			if(bbt_go_2==((bbt_25 as bb__Player != null) ? (bb__Player)(bbt_25) : null)){
+			if(bbt_go_2==(bbt_go_2 as bb__Player)){
 				bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<372>";
 				// While the player is right of x 152, the view moves 4 px per update and the
 				// player is held at 152. This stops once bb_scroll_x reaches -312, which is one
@@ -350,23 +345,19 @@ class bb__BGManagementScroll : bb__GameObject
 		}
 		bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<414>";
 		bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<414>";
-		bb_list_Enumerator bbt_26 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+		bb_list_Enumerator bbt_enum_3 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 		bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<414>";
-		while(bbt_26.bbm_HasNext()){
+		while(bbt_enum_3.bbm_HasNext()){
 			bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<414>";
-			bb__GameObject bbt_go_3 = (bb__GameObject)(bbt_26.bbm_NextObject());
+			bb__GameObject bbt_go_3 = bbt_enum_3.bbm_NextObject();
 			bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<415>";
-			bb__GameObject bbt_28 = bbt_go_3;
-			bb__GameObject bbt_29 = bbt_go_3;
-			bb__GameObject bbt_30 = bbt_go_3;
-			bb__GameObject bbt_31 = bbt_go_3;
-			if(bbt_go_3==((bbt_28 as bb__Plane1 != null) ? (bb__Plane1)(bbt_28) : null) || bbt_go_3==((bbt_29 as bb__Plane2 != null) ? (bb__Plane2)(bbt_29) : null) || bbt_go_3==((bbt_30 as bb__Plane3 != null) ? (bb__Plane3)(bbt_30) : null) || bbt_go_3==((bbt_31 as bb__Plane4 != null) ? (bb__Plane4)(bbt_31) : null)){
+			if(bbt_go_3==(bbt_go_3 as bb__Plane1) || bbt_go_3==(bbt_go_3 as bb__Plane2) || bbt_go_3==(bbt_go_3 as bb__Plane3) || bbt_go_3==(bbt_go_3 as bb__Plane4)){
 				bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<416>";
 				// Every background tile takes this update's shift, so the tiles move opposite to
 				// the player's clamped motion.
-				bbt_go_3.bb_x+=(float)(bb_go_x);
+				bbt_go_3.bb_x+=bb_go_x;
 				bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<417>";
-				bbt_go_3.bb_y+=(float)(bb_go_y);
+				bbt_go_3.bb_y+=bb_go_y;
 			}
 		}
 		bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<421>";
@@ -396,31 +387,27 @@ class bb__Cross : bb__GameObject
 		bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<426>";
 		base.bb_GameObject_new();
 		bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<426>";
-		bb__Cross bbt_2 = this;
 		bb_std_lang.popErr();
-		return bbt_2;
+		return this;
 	}
 	public override int bbm_Update()
 	{
 		bb_std_lang.pushErr();
 		bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<438>";
 		bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<438>";
-		bb_list_Enumerator bbt_0 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+		bb_list_Enumerator bbt_enum = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 		bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<438>";
-		while(bbt_0.bbm_HasNext()){
+		while(bbt_enum.bbm_HasNext()){
 			bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<438>";
-			bb__GameObject bbt_go = (bb__GameObject)(bbt_0.bbm_NextObject());
+			bb__GameObject bbt_go = bbt_enum.bbm_NextObject();
 			bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<439>";
-			bb__GameObject bbt_1 = bbt_go;
 			// Only BGManagement objects are compared. If several exist, the last one in the list
 			// decides the image.
-			if(bbt_go==((bbt_1 as bb__BGManagement != null) ? (bb__BGManagement)(bbt_1) : null)){
+			if(bbt_go==(bbt_go as bb__BGManagement)){
 				bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<440>";
-				bb__GameObject bbt_2 = bbt_go;
-				bb__GameObject bbt_3 = bbt_go;
 				// The marker matches only when both level_X and level_Y equal that object's
 				// values.
-				if(bb_level_X==((bbt_2 as bb__BGManagement != null) ? (bb__BGManagement)(bbt_2) : null).bb_level_X && bb_level_Y==((bbt_3 as bb__BGManagement != null) ? (bb__BGManagement)(bbt_3) : null).bb_level_Y){
+				if(bb_level_X==(bbt_go as bb__BGManagement).bb_level_X && bb_level_Y==(bbt_go as bb__BGManagement).bb_level_Y){
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<441>";
 					// 816 selects the "match" cell. 840 is the next 24 px cell to the right, used
 					// when the position differs.
