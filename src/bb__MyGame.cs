@@ -5,12 +5,12 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
 
-/// <summary>
-/// Walks the same creation as the class's own constructor and returns this instance, so a caller
-/// can chain setup onto new.
-/// </summary>
 internal class bb__MyGame : bb_app_App
 {
+	/// <summary>
+	/// Walks the same creation as the class's own constructor and returns this instance, so a
+	/// caller can chain setup onto new.
+	/// </summary>
 	public virtual bb__MyGame bb_MyGame_new()
 	{
 		// Each pushErr here is matched by a popErr before the only return, so the error-info stack
@@ -19,9 +19,8 @@ internal class bb__MyGame : bb_app_App
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2108>";
 		base.bb_App_new();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2108>";
-		bb__MyGame docinst0 = this;
 		bb_std_lang.popErr();
-		return docinst0;
+		return this;
 	}
 	/// <summary>
 	/// Nothing is shown while loading; returning 0 keeps the default behaviour.
@@ -41,16 +40,16 @@ internal class bb__MyGame : bb_app_App
 	{
 		bb_std_lang.pushErr();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2448>";
-		bb__Adjustment r_t24 = null;
+		bb__Adjustment t_adjustment = null;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2449>";
-		r_t24=new bb__Adjustment().bb_Adjustment_new();
+		t_adjustment=new bb__Adjustment().bb_Adjustment_new();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2450>";
-		r_t24.bb_image=bb_images;
+		t_adjustment.bb_image=bb_images;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2451>";
 		// Layer 1 updates and draws first, ahead of every other layer.
-		r_t24.bb_order=1;
+		t_adjustment.bb_order=1;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2452>";
-		bb_.bb_GameObjectList.bbm_AddLast(r_t24);
+		bb_.bb_GameObjectList.bbm_AddLast(t_adjustment);
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2447>";
 		bb_std_lang.popErr();
 		return 0;
@@ -63,63 +62,57 @@ internal class bb__MyGame : bb_app_App
 	{
 		bb_std_lang.pushErr();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2419>";
-		bb__GameObject r_t23 = new bb__Player().bb_Player_new();
+		bb__GameObject t_player = new bb__Player().bb_Player_new();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2420>";
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2420>";
 		// The id comes from scanning for Adjustment objects. If OnCreate ran this before
 		// Create_Adjustment, no Adjustment would be found and the player would keep its default
 		// id.
-		bb_list_Enumerator r_t25 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+		bb_list_Enumerator t_enum = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2420>";
-		while(r_t25.bbm_HasNext()){
+		while(t_enum.bbm_HasNext()){
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2420>";
-			bb__GameObject r_t26 = (bb__GameObject)r_t25.bbm_NextObject();
+			bb__GameObject t_obj = t_enum.bbm_NextObject();
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2421>";
-			bb__GameObject r_t27 = r_t26;
-			bb__GameObject r_t28,r_t29,r_t30,r_t31;
 			// The "as" cast gives null for any other type, so the comparison is true only when the
 			// object is an Adjustment. This is a type test, not a comparison of two objects.
-			if(r_t26 == r_t27 as bb__Adjustment){
+			if(t_obj == t_obj as bb__Adjustment){
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2422>";
-				r_t28 = r_t26;
-				r_t29 = r_t26;
-				(r_t29 as bb__Adjustment).bb_players=(r_t28 as bb__Adjustment).bb_players+1;
+				(t_obj as bb__Adjustment).bb_players=(t_obj as bb__Adjustment).bb_players+1;
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2423>";
-				r_t30 = r_t26;
-				r_t31 = r_t23;
-				(r_t31 as bb__Player).bb_player_id=(r_t30 as bb__Adjustment).bb_players;
+				(t_player as bb__Player).bb_player_id=(t_obj as bb__Adjustment).bb_players;
 			}
 		}
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2426>";
-		r_t23.bb_image=bb_images;
+		t_player.bb_image=bb_images;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2427>";
-		r_t23.bb_x=196.0f;
+		t_player.bb_x=196.0f;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2428>";
 		// A negative y places the player above the top edge when it is created.
-		r_t23.bb_y=-40.0f;
+		t_player.bb_y=-40.0f;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2429>";
 		// The source rectangle picks a 24 by 48 frame at (0, 456) from the shared sprite sheet.
-		r_t23.bb_srcX=0;
+		t_player.bb_srcX=0;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2430>";
-		r_t23.bb_srcY=456;
+		t_player.bb_srcY=456;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2431>";
-		r_t23.bb_srcWidth=24;
+		t_player.bb_srcWidth=24;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2432>";
-		r_t23.bb_srcHeight=48;
+		t_player.bb_srcHeight=48;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2433>";
-		r_t23.bb_rotation=0.0f;
+		t_player.bb_rotation=0.0f;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2434>";
-		r_t23.bb_scaleX=1.0f;
+		t_player.bb_scaleX=1.0f;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2435>";
-		r_t23.bb_scaleY=1.0f;
+		t_player.bb_scaleY=1.0f;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2436>";
 		// Layer 4 is updated and drawn after layers 1 to 3, so the player is drawn over the
 		// background.
-		r_t23.bb_order=4;
+		t_player.bb_order=4;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2437>";
 		// The player is added after the id loop has finished, so the enumeration above never sees
 		// the new object.
-		bb_.bb_GameObjectList.bbm_AddLast(r_t23);
+		bb_.bb_GameObjectList.bbm_AddLast(t_player);
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2418>";
 		bb_std_lang.popErr();
 		return 0;
@@ -132,17 +125,17 @@ internal class bb__MyGame : bb_app_App
 	{
 		bb_std_lang.pushErr();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2440>";
-		bb__BGManagement r_t22 = null;
+		bb__BGManagement t_bgManagement = null;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2441>";
-		r_t22=new bb__BGManagement().bb_BGManagement_new();
+		t_bgManagement=new bb__BGManagement().bb_BGManagement_new();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2442>";
-		r_t22.bb_image=bb_images;
+		t_bgManagement.bb_image=bb_images;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2443>";
-		r_t22.bb_x=1.0f;
+		t_bgManagement.bb_x=1.0f;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2444>";
-		r_t22.bb_order=1;
+		t_bgManagement.bb_order=1;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2445>";
-		bb_.bb_GameObjectList.bbm_AddLast(r_t22);
+		bb_.bb_GameObjectList.bbm_AddLast(t_bgManagement);
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2439>";
 		bb_std_lang.popErr();
 		return 0;
@@ -154,66 +147,66 @@ internal class bb__MyGame : bb_app_App
 	{
 		bb_std_lang.pushErr();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2386>";
-		bb__IndicatorLeft r_t19 = null;
+		bb__IndicatorLeft t_indicator = null;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2387>";
-		r_t19=new bb__IndicatorLeft().bb_IndicatorLeft_new();
+		t_indicator=new bb__IndicatorLeft().bb_IndicatorLeft_new();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2388>";
-		r_t19.bb_image=bb_images;
+		t_indicator.bb_image=bb_images;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2389>";
-		r_t19.bb_x=8.0f;
+		t_indicator.bb_x=8.0f;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2390>";
-		r_t19.bb_y=176.0f;
+		t_indicator.bb_y=176.0f;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2391>";
-		r_t19.bb_srcX=864;
+		t_indicator.bb_srcX=864;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2392>";
-		r_t19.bb_srcY=472;
+		t_indicator.bb_srcY=472;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2393>";
-		r_t19.bb_srcWidth=49;
+		t_indicator.bb_srcWidth=49;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2394>";
-		r_t19.bb_srcHeight=8;
+		t_indicator.bb_srcHeight=8;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2395>";
-		r_t19.bb_rotation=0.0f;
+		t_indicator.bb_rotation=0.0f;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2396>";
-		r_t19.bb_scaleX=1.0f;
+		t_indicator.bb_scaleX=1.0f;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2397>";
-		r_t19.bb_scaleY=1.0f;
+		t_indicator.bb_scaleY=1.0f;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2398>";
-		r_t19.bb_order=6;
+		t_indicator.bb_order=6;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2399>";
-		bb_.bb_GameObjectList.bbm_AddLast(r_t19);
+		bb_.bb_GameObjectList.bbm_AddLast(t_indicator);
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2400>";
 		// The loop runs for i = 0, 8, 16, 24, 32 and 40, giving six decals at x = 8, 16, 24, 32,
 		// 40 and 48. Each decal is 8 pixels wide, so they touch edge to edge.
 		for(int bbt_i=0;bbt_i<=40;bbt_i=bbt_i+8){
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2401>";
-			bb__IndicatorLeftDecals r_t20 = null;
+			bb__IndicatorLeftDecals t_decal = null;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2402>";
-			r_t20=new bb__IndicatorLeftDecals().bb_IndicatorLeftDecals_new();
+			t_decal=new bb__IndicatorLeftDecals().bb_IndicatorLeftDecals_new();
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2403>";
-			r_t20.bb_image=bb_images;
+			t_decal.bb_image=bb_images;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2404>";
 			// The decals are added after the frame on the same layer, so they draw over it.
-			r_t20.bb_x=(float)(8+bbt_i);
+			t_decal.bb_x=8+bbt_i;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2405>";
-			r_t20.bb_y=176.0f;
+			t_decal.bb_y=176.0f;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2406>";
-			r_t20.bb_srcX=864;
+			t_decal.bb_srcX=864;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2407>";
-			r_t20.bb_srcY=464;
+			t_decal.bb_srcY=464;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2408>";
-			r_t20.bb_srcWidth=8;
+			t_decal.bb_srcWidth=8;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2409>";
-			r_t20.bb_srcHeight=8;
+			t_decal.bb_srcHeight=8;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2410>";
-			r_t20.bb_rotation=0.0f;
+			t_decal.bb_rotation=0.0f;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2411>";
-			r_t20.bb_scaleX=1.0f;
+			t_decal.bb_scaleX=1.0f;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2412>";
-			r_t20.bb_scaleY=1.0f;
+			t_decal.bb_scaleY=1.0f;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2413>";
-			r_t20.bb_order=6;
+			t_decal.bb_order=6;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2414>";
-			bb_.bb_GameObjectList.bbm_AddLast(r_t20);
+			bb_.bb_GameObjectList.bbm_AddLast(t_decal);
 		}
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2385>";
 		bb_std_lang.popErr();
@@ -227,63 +220,63 @@ internal class bb__MyGame : bb_app_App
 	{
 		bb_std_lang.pushErr();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2353>";
-		bb__IndicatorRight r_t17 = null;
+		bb__IndicatorRight t_indicator = null;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2354>";
-		r_t17=new bb__IndicatorRight().bb_IndicatorRight_new();
+		t_indicator=new bb__IndicatorRight().bb_IndicatorRight_new();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2355>";
-		r_t17.bb_image=bb_images;
+		t_indicator.bb_image=bb_images;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2356>";
-		r_t17.bb_x=256.0f;
+		t_indicator.bb_x=256.0f;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2357>";
-		r_t17.bb_y=176.0f;
+		t_indicator.bb_y=176.0f;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2358>";
-		r_t17.bb_srcX=864;
+		t_indicator.bb_srcX=864;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2359>";
-		r_t17.bb_srcY=472;
+		t_indicator.bb_srcY=472;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2360>";
-		r_t17.bb_srcWidth=49;
+		t_indicator.bb_srcWidth=49;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2361>";
-		r_t17.bb_srcHeight=8;
+		t_indicator.bb_srcHeight=8;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2362>";
-		r_t17.bb_rotation=0.0f;
+		t_indicator.bb_rotation=0.0f;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2363>";
-		r_t17.bb_scaleX=1.0f;
+		t_indicator.bb_scaleX=1.0f;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2364>";
-		r_t17.bb_scaleY=1.0f;
+		t_indicator.bb_scaleY=1.0f;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2365>";
-		r_t17.bb_order=6;
+		t_indicator.bb_order=6;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2366>";
-		bb_.bb_GameObjectList.bbm_AddLast(r_t17);
+		bb_.bb_GameObjectList.bbm_AddLast(t_indicator);
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2367>";
 		for(int bbt_i=0;bbt_i<=40;bbt_i=bbt_i+8){
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2368>";
-			bb__IndicatorRightDecals r_t18 = null;
+			bb__IndicatorRightDecals t_decal = null;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2369>";
-			r_t18=new bb__IndicatorRightDecals().bb_IndicatorRightDecals_new();
+			t_decal=new bb__IndicatorRightDecals().bb_IndicatorRightDecals_new();
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2370>";
-			r_t18.bb_image=bb_images;
+			t_decal.bb_image=bb_images;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2371>";
-			r_t18.bb_x=(float)(256+bbt_i);
+			t_decal.bb_x=256+bbt_i;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2372>";
-			r_t18.bb_y=176.0f;
+			t_decal.bb_y=176.0f;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2373>";
-			r_t18.bb_srcX=864;
+			t_decal.bb_srcX=864;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2374>";
-			r_t18.bb_srcY=464;
+			t_decal.bb_srcY=464;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2375>";
-			r_t18.bb_srcWidth=8;
+			t_decal.bb_srcWidth=8;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2376>";
-			r_t18.bb_srcHeight=8;
+			t_decal.bb_srcHeight=8;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2377>";
-			r_t18.bb_rotation=0.0f;
+			t_decal.bb_rotation=0.0f;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2378>";
-			r_t18.bb_scaleX=1.0f;
+			t_decal.bb_scaleX=1.0f;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2379>";
-			r_t18.bb_scaleY=1.0f;
+			t_decal.bb_scaleY=1.0f;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2380>";
-			r_t18.bb_order=6;
+			t_decal.bb_order=6;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2381>";
-			bb_.bb_GameObjectList.bbm_AddLast(r_t18);
+			bb_.bb_GameObjectList.bbm_AddLast(t_decal);
 		}
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2352>";
 		bb_std_lang.popErr();
@@ -299,37 +292,37 @@ internal class bb__MyGame : bb_app_App
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2333>";
 		for(int bbt_i=0;bbt_i<=16;bbt_i=bbt_i+8){
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2334>";
-			bb__ChipIndicatorDecals r_t15 = null;
+			bb__ChipIndicatorDecals t_decal = null;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2335>";
-			r_t15=new bb__ChipIndicatorDecals().bb_ChipIndicatorDecals_new();
+			t_decal=new bb__ChipIndicatorDecals().bb_ChipIndicatorDecals_new();
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2336>";
-			r_t15.bb_image=bb_images;
+			t_decal.bb_image=bb_images;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2337>";
-			r_t15.bb_x=(float)(100+bbt_i);
+			t_decal.bb_x=100+bbt_i;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2338>";
-			r_t15.bb_y=176.0f;
+			t_decal.bb_y=176.0f;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2339>";
-			r_t15.bb_srcX=855;
+			t_decal.bb_srcX=855;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2340>";
-			r_t15.bb_srcY=456;
+			t_decal.bb_srcY=456;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2341>";
-			r_t15.bb_srcWidth=9;
+			t_decal.bb_srcWidth=9;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2342>";
-			r_t15.bb_srcHeight=8;
+			t_decal.bb_srcHeight=8;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2343>";
-			r_t15.bb_rotation=0.0f;
+			t_decal.bb_rotation=0.0f;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2344>";
-			r_t15.bb_scaleX=1.0f;
+			t_decal.bb_scaleX=1.0f;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2345>";
-			r_t15.bb_scaleY=1.0f;
+			t_decal.bb_scaleY=1.0f;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2346>";
-			r_t15.bb_order=6;
+			t_decal.bb_order=6;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2347>";
 			// Every decal gets the same maximum of 3, which matches the three decals made by this
 			// loop.
-			r_t15.bb_max_chip=3;
+			t_decal.bb_max_chip=3;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2348>";
-			bb_.bb_GameObjectList.bbm_AddLast(r_t15);
+			bb_.bb_GameObjectList.bbm_AddLast(t_decal);
 		}
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2332>";
 		bb_std_lang.popErr();
@@ -393,15 +386,14 @@ internal class bb__MyGame : bb_app_App
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2122>";
 		bb_GameState=bbt_state;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2123>";
-		int bbt_1 = bb_GameState;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2124>";
-		if(bbt_1==1){
+		if(bb_GameState==1){
 		}else{
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2126>";
-			if(bbt_1==2){
+			if(bb_GameState==2){
 			}else{
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2128>";
-				if(bbt_1==3){
+				if(bb_GameState==3){
 				}
 			}
 		}
@@ -417,9 +409,8 @@ internal class bb__MyGame : bb_app_App
 	{
 		bb_std_lang.pushErr();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2185>";
-		int bbt_1 = bb_GameState;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2187>";
-		if(bbt_1==1){
+		if(bb_GameState==1){
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2188>";
 			// From the menu, Escape, Enter, Space or a touch starts play.
 			if(bb_input.bb_KeyHit(27)!=0 || bb_input.bb_KeyHit(13)!=0 || bb_input.bb_KeyHit(32)!=0 || bb_input.bb_TouchHit(0)!=0){
@@ -428,7 +419,7 @@ internal class bb__MyGame : bb_app_App
 			}
 		}else{
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2192>";
-			if(bbt_1==3){
+			if(bb_GameState==3){
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2193>";
 				// In pause, Escape or P resumes play. Objects are not updated while paused.
 				if(bb_input.bb_KeyHit(27)!=0 || bb_input.bb_KeyHit(80)!=0){
@@ -439,7 +430,7 @@ internal class bb__MyGame : bb_app_App
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2197>";
 				// The play state checks are not exclusive. After Escape sets the menu, the P check
 				// still runs, and this frame's updates still run whatever the new state is.
-				if(bbt_1==2){
+				if(bb_GameState==2){
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2199>";
 					if(bb_input.bb_KeyHit(27)!=0){
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2200>";
@@ -516,80 +507,80 @@ internal class bb__MyGame : bb_app_App
 					// Six full passes over the list, one per layer 1 to 6, so each frame costs six
 					// scans of every object. An object whose order is outside 1 to 6 is never
 					// updated.
-					bb_list_Enumerator r_t12 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+					bb_list_Enumerator t_enum = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2234>";
-					while(r_t12.bbm_HasNext()){
+					while(t_enum.bbm_HasNext()){
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2234>";
-						bb__GameObject r_t13 = (bb__GameObject)r_t12.bbm_NextObject();
+						bb__GameObject t_obj = t_enum.bbm_NextObject();
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2235>";
-						if(r_t13.bb_order==1){
+						if(t_obj.bb_order==1){
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2235>";
-							r_t13.bbm_Update();
+							t_obj.bbm_Update();
 						}
 					}
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2237>";
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2237>";
-					bb_list_Enumerator r_t14 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+					bb_list_Enumerator t_enum2 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2237>";
-					while(r_t14.bbm_HasNext()){
+					while(t_enum2.bbm_HasNext()){
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2237>";
-						bb__GameObject r_t15 = (bb__GameObject)r_t14.bbm_NextObject();
+						bb__GameObject t_obj = t_enum2.bbm_NextObject();
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2238>";
-						if(r_t15.bb_order==2){
+						if(t_obj.bb_order==2){
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2238>";
-							r_t15.bbm_Update();
+							t_obj.bbm_Update();
 						}
 					}
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2240>";
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2240>";
-					bb_list_Enumerator r_t16 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+					bb_list_Enumerator t_enum3 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2240>";
-					while(r_t16.bbm_HasNext()){
+					while(t_enum3.bbm_HasNext()){
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2240>";
-						bb__GameObject r_t17 = (bb__GameObject)r_t16.bbm_NextObject();
+						bb__GameObject t_obj = t_enum3.bbm_NextObject();
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2241>";
-						if(r_t17.bb_order==3){
+						if(t_obj.bb_order==3){
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2241>";
-							r_t17.bbm_Update();
+							t_obj.bbm_Update();
 						}
 					}
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2243>";
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2243>";
-					bb_list_Enumerator r_t18 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+					bb_list_Enumerator t_enum4 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2243>";
-					while(r_t18.bbm_HasNext()){
+					while(t_enum4.bbm_HasNext()){
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2243>";
-						bb__GameObject r_t19 = (bb__GameObject)r_t18.bbm_NextObject();
+						bb__GameObject t_obj = t_enum4.bbm_NextObject();
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2244>";
-						if(r_t19.bb_order==4){
+						if(t_obj.bb_order==4){
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2244>";
-							r_t19.bbm_Update();
+							t_obj.bbm_Update();
 						}
 					}
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2246>";
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2246>";
-					bb_list_Enumerator r_t21 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+					bb_list_Enumerator t_enum5 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2246>";
-					while(r_t21.bbm_HasNext()){
+					while(t_enum5.bbm_HasNext()){
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2246>";
-						bb__GameObject r_t22 = (bb__GameObject)r_t21.bbm_NextObject();
+						bb__GameObject t_obj = t_enum5.bbm_NextObject();
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2247>";
-						if(r_t22.bb_order==5){
+						if(t_obj.bb_order==5){
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2247>";
-							r_t22.bbm_Update();
+							t_obj.bbm_Update();
 						}
 					}
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2249>";
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2249>";
-					bb_list_Enumerator r_t24 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+					bb_list_Enumerator t_enum6 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2249>";
-					while(r_t24.bbm_HasNext()){
+					while(t_enum6.bbm_HasNext()){
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2249>";
-						bb__GameObject r_t25 = (bb__GameObject)r_t24.bbm_NextObject();
+						bb__GameObject t_obj = t_enum6.bbm_NextObject();
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2250>";
-						if(r_t25.bb_order==6){
+						if(t_obj.bb_order==6){
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2250>";
-							r_t25.bbm_Update();
+							t_obj.bbm_Update();
 						}
 					}
 				}
@@ -607,182 +598,156 @@ internal class bb__MyGame : bb_app_App
 	{
 		bb_std_lang.pushErr();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2260>";
-		int bbt_1 = bb_GameState;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2262>";
-		if(bbt_1==1){
+		if(bb_GameState==1){
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2263>";
 			bb_graphics.bb_Cls(32.0f,64.0f,128.0f);
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2264>";
 			bb_graphics.bb_DrawText("GAMEMENU STATE",200.0f,100.0f,0.0f,0.0f);
 		}else{
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2265>";
-			if(bbt_1==3){
+			if(bb_GameState==3){
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2267>";
 				bb_graphics.bb_DrawText("PAUSE STATE",100.0f,100.0f,0.0f,0.0f);
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2268>";
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2268>";
-				bb_list_Enumerator r_t13 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+				bb_list_Enumerator t_enum = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2268>";
 				// In pause, objects are drawn in list order rather than by layer, so overlaps can
 				// differ from the play view.
-				while(r_t13.bbm_HasNext()){
+				while(t_enum.bbm_HasNext()){
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2268>";
-					bb__GameObject r_t14 = (bb__GameObject)r_t13.bbm_NextObject();
+					bb__GameObject t_obj = t_enum.bbm_NextObject();
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2269>";
-					r_t14.bbm_Draw();
+					t_obj.bbm_Draw();
 				}
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2271>";
 				bb_graphics.bb_DrawText("PAUSE STATE",100.0f,100.0f,0.0f,0.0f);
 			}else{
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2272>";
-				if(bbt_1==2){
+				if(bb_GameState==2){
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2273>";
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2273>";
 					// The draw passes follow the same layer order as the updates, so a higher
 					// order is drawn on top.
-					bb_list_Enumerator r_t15 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+					bb_list_Enumerator t_enum = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2273>";
-					while(r_t15.bbm_HasNext()){
+					while(t_enum.bbm_HasNext()){
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2273>";
-						bb__GameObject r_t18 = (bb__GameObject)r_t15.bbm_NextObject();
+						bb__GameObject t_obj = t_enum.bbm_NextObject();
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2274>";
-						if(r_t18.bb_order==1){
+						if(t_obj.bb_order==1){
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2274>";
-							r_t18.bbm_Draw();
+							t_obj.bbm_Draw();
 						}
 					}
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2276>";
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2276>";
-					bb_list_Enumerator r_t17 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+					bb_list_Enumerator t_enum2 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2276>";
-					while(r_t17.bbm_HasNext()){
+					while(t_enum2.bbm_HasNext()){
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2276>";
-						bb__GameObject r_t20 = (bb__GameObject)r_t17.bbm_NextObject();
+						bb__GameObject t_obj = t_enum2.bbm_NextObject();
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2277>";
-						if(r_t20.bb_order==2){
+						if(t_obj.bb_order==2){
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2277>";
-							r_t20.bbm_Draw();
+							t_obj.bbm_Draw();
 						}
 					}
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2279>";
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2279>";
-					bb_list_Enumerator r_t19 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+					bb_list_Enumerator t_enum3 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2279>";
-					while(r_t19.bbm_HasNext()){
+					while(t_enum3.bbm_HasNext()){
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2279>";
-						bb__GameObject r_t22 = (bb__GameObject)r_t19.bbm_NextObject();
+						bb__GameObject t_obj = t_enum3.bbm_NextObject();
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2280>";
-						if(r_t22.bb_order==3){
+						if(t_obj.bb_order==3){
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2280>";
-							r_t22.bbm_Draw();
+							t_obj.bbm_Draw();
 						}
 					}
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2282>";
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2282>";
-					bb_list_Enumerator r_t21 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+					bb_list_Enumerator t_enum4 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2282>";
-					while(r_t21.bbm_HasNext()){
+					while(t_enum4.bbm_HasNext()){
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2282>";
-						bb__GameObject r_t24 = (bb__GameObject)r_t21.bbm_NextObject();
+						bb__GameObject t_obj = t_enum4.bbm_NextObject();
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2283>";
-						if(r_t24.bb_order==4){
+						if(t_obj.bb_order==4){
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2283>";
-							r_t24.bbm_Draw();
+							t_obj.bbm_Draw();
 						}
 					}
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2285>";
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2285>";
-					bb_list_Enumerator r_t23 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+					bb_list_Enumerator t_enum5 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2285>";
-					while(r_t23.bbm_HasNext()){
+					while(t_enum5.bbm_HasNext()){
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2285>";
-						bb__GameObject r_t26 = (bb__GameObject)r_t23.bbm_NextObject();
+						bb__GameObject t_obj = t_enum5.bbm_NextObject();
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2286>";
-						if(r_t26.bb_order==5){
+						if(t_obj.bb_order==5){
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2286>";
-							r_t26.bbm_Draw();
+							t_obj.bbm_Draw();
 						}
 					}
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2288>";
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2288>";
-					bb_list_Enumerator r_t25 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+					bb_list_Enumerator t_enum6 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2288>";
-					while(r_t25.bbm_HasNext()){
+					while(t_enum6.bbm_HasNext()){
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2288>";
-						bb__GameObject r_t28 = (bb__GameObject)r_t25.bbm_NextObject();
+						bb__GameObject t_obj = t_enum6.bbm_NextObject();
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2289>";
-						if(r_t28.bb_order==6){
+						if(t_obj.bb_order==6){
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2289>";
-							r_t28.bbm_Draw();
+							t_obj.bbm_Draw();
 						}
 					}
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2292>";
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2292>";
 					// Debug pass: each recognised type prints its own fields. The as-cast
 					// comparisons act as type tests, as in Create_Player.
-					bb_list_Enumerator r_t27 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+					bb_list_Enumerator t_enum7 = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2292>";
-					while(r_t27.bbm_HasNext()){
+					while(t_enum7.bbm_HasNext()){
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2292>";
-						bb__GameObject r_t29 = (bb__GameObject)r_t27.bbm_NextObject();
+						bb__GameObject t_obj = t_enum7.bbm_NextObject();
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2293>";
-						bb__GameObject r_t30 = r_t29;
-						if(r_t29==r_t30 as bb__Player){
+						if(t_obj==t_obj as bb__Player){
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2294>";
-							bb__GameObject r_t31 = r_t29;
-							bb_graphics.bb_DrawText("Player_id="+((bb__Player)r_t31).bb_player_id,r_t29.bb_x,r_t29.bb_y,0.0f,0.0f);
+							bb_graphics.bb_DrawText("Player_id="+((bb__Player)t_obj).bb_player_id,t_obj.bb_x,t_obj.bb_y,0.0f,0.0f);
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2298>";
-							bb__GameObject r_t32 = r_t29;
-							bb__GameObject r_t33 = r_t29;
-							bb__GameObject r_t34 = r_t29;
-							bb__GameObject r_t35 = r_t29;
-							bb__GameObject r_t36 = r_t29;
-							bb__GameObject r_t37 = r_t29;
-							bb_graphics.bb_DrawText("Player : X="+r_t29.bb_x+" Y="+r_t29.bb_y+" playerFunction="+((bb__Player)r_t32).bb_playerFunction+" dx="+((bb__Player)r_t33).bb_dx+" dy="+((bb__Player)r_t34).bb_dy+" block_leftright="+((bb__Player)r_t35).bb_block_leftright+" Energy="+((bb__Player)r_t36).bb_energy+" New_Energy="+((bb__Player)r_t37).bb_new_energy,0.0f,30.0f,0.0f,0.0f);
+							bb_graphics.bb_DrawText("Player : X="+t_obj.bb_x+" Y="+t_obj.bb_y+" playerFunction="+((bb__Player)t_obj).bb_playerFunction+" dx="+((bb__Player)t_obj).bb_dx+" dy="+((bb__Player)t_obj).bb_dy+" block_leftright="+((bb__Player)t_obj).bb_block_leftright+" Energy="+((bb__Player)t_obj).bb_energy+" New_Energy="+((bb__Player)t_obj).bb_new_energy,0.0f,30.0f,0.0f,0.0f);
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2299>";
-							bb__GameObject r_t38 = r_t29;
-							bb_graphics.bb_DrawText("Player  time="+((bb__Player)r_t38).bb_time,0.0f,40.0f,0.0f,0.0f);
+							bb_graphics.bb_DrawText("Player  time="+((bb__Player)t_obj).bb_time,0.0f,40.0f,0.0f,0.0f);
 						}
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2301>";
-						bb__GameObject r_t39 = r_t29;
-						if(r_t29==r_t39 as bb__IndicatorLeft){
+						if(t_obj==t_obj as bb__IndicatorLeft){
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2301>";
-							bb__GameObject r_t40 = r_t29;
-							bb_graphics.bb_DrawText("Indicator : Power"+((bb__IndicatorLeft)r_t40).bb_power+" xz",0.0f,10.0f,0.0f,0.0f);
+							bb_graphics.bb_DrawText("Indicator : Power"+((bb__IndicatorLeft)t_obj).bb_power+" xz",0.0f,10.0f,0.0f,0.0f);
 						}
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2303>";
-						bb__GameObject r_t41 = r_t29;
-						if(r_t29==r_t41 as bb__BGManagement){
+						if(t_obj==t_obj as bb__BGManagement){
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2303>";
-							bb__GameObject r_t42 = r_t29;
-							bb__GameObject r_t43 = r_t29;
-							bb__GameObject r_t44 = r_t29;
-							bb__GameObject r_t45 = r_t29;
-							bb_graphics.bb_DrawText("bg_loaded="+((bb__BGManagement)r_t42).bb_bg_loaded+"Levels_lenth="+((bb__BGManagement)r_t43).bb_Levels_lenth+" level_X="+((bb__BGManagement)r_t44).bb_level_X+" level_Y="+((bb__BGManagement)r_t45).bb_level_Y,50.0f,50.0f,0.0f,0.0f);
+							bb_graphics.bb_DrawText("bg_loaded="+((bb__BGManagement)t_obj).bb_bg_loaded+"Levels_lenth="+((bb__BGManagement)t_obj).bb_Levels_lenth+" level_X="+((bb__BGManagement)t_obj).bb_level_X+" level_Y="+((bb__BGManagement)t_obj).bb_level_Y,50.0f,50.0f,0.0f,0.0f);
 						}
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2304>";
-						bb__GameObject r_t46 = r_t29;
-						if(r_t29==r_t46 as bb__BGManagementScroll){
+						if(t_obj==t_obj as bb__BGManagementScroll){
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2304>";
-							bb__GameObject r_t47 = r_t29;
-							bb__GameObject r_t48 = r_t29;
-							bb_graphics.bb_DrawText("scroll_X="+((bb__BGManagementScroll)r_t47).bb_scroll_x+"scroll_Y="+((bb__BGManagementScroll)r_t48).bb_scroll_y,0.0f,40.0f,0.0f,0.0f);
+							bb_graphics.bb_DrawText("scroll_X="+((bb__BGManagementScroll)t_obj).bb_scroll_x+"scroll_Y="+((bb__BGManagementScroll)t_obj).bb_scroll_y,0.0f,40.0f,0.0f,0.0f);
 						}
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2305>";
-						bb__GameObject r_t49 = r_t29;
-						if(r_t29==r_t49 as bb__Adjustment){
+						if(t_obj==t_obj as bb__Adjustment){
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2305>";
-							bb__GameObject r_t50 = r_t29;
-							bb_graphics.bb_DrawText("Players="+((bb__Adjustment)r_t50).bb_players,0.0f,60.0f,0.0f,0.0f);
+							bb_graphics.bb_DrawText("Players="+((bb__Adjustment)t_obj).bb_players,0.0f,60.0f,0.0f,0.0f);
 						}
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2306>";
-						bb__GameObject r_t51 = r_t29;
-						if(r_t29==r_t51 as bb__Cross){
+						if(t_obj==t_obj as bb__Cross){
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2306>";
-							bb__GameObject r_t52 = r_t29;
-							bb__GameObject r_t53 = r_t29;
-							bb__GameObject r_t54 = r_t29;
-							bb_graphics.bb_DrawText("Cross: level_X="+((bb__Cross)r_t52).bb_level_X+" level_Y="+((bb__Cross)r_t53).bb_level_Y+" x="+((bb__Cross)r_t54).bb_x,0.0f,60.0f,0.0f,0.0f);
+							bb_graphics.bb_DrawText("Cross: level_X="+((bb__Cross)t_obj).bb_level_X+" level_Y="+((bb__Cross)t_obj).bb_level_Y+" x="+((bb__Cross)t_obj).bb_x,0.0f,60.0f,0.0f,0.0f);
 						}
 					}
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2312>";
