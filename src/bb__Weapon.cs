@@ -20,9 +20,8 @@ internal class bb__Weapon : bb__GameObject
 		bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1942>";
 		base.bb_GameObject_new();
 		bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1942>";
-		bb__Weapon _r4 = this;
 		bb_std_lang.popErr();
-		return _r4;
+		return this;
 	}
 	
 	/// <summary>
@@ -45,12 +44,11 @@ internal class bb__Weapon : bb__GameObject
 				bb_list_Enumerator enumerator = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 				while(enumerator.bbm_HasNext()){
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1950>";
-					bb__GameObject obj = (bb__GameObject)enumerator.bbm_NextObject();
+					bb__GameObject obj = enumerator.bbm_NextObject();
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1951>";
-					bb__GameObject target = obj;
-					// The player counts as a target only while its bb_srcY is 0. With any other
+					// A Plane1 block counts as a target only while its bb_srcY is 0. With any other
 					// row no hit is registered.
-					if (obj == (target is bb__Plane1 ? (bb__Plane1)(object)target : null) && obj.bb_srcY == 0) {
+					if (obj == (obj as bb__Plane1) && obj.bb_srcY == 0) {
 						bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1952>";
 						// Axis-aligned overlap test. The shot box is 24 wide and 4 high here, and
 						// the target box is 24 by 24. Example: a shot at x=100 hits a target whose
@@ -58,22 +56,22 @@ internal class bb__Weapon : bb__GameObject
 						if (bb_x + 24.0f > obj.bb_x && bb_x + 0.0f < obj.bb_x + 24.0f && bb_y + 4.0f > obj.bb_y && bb_y < obj.bb_y + 24.0f) {
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1953>";
 							// Setting -1 switches this shot to its burst state. bb_time is set to
-							// -1 because line 75 raises it to 0. The -1 branch further down then
-							// runs in this same Update and raises it to 1, which starts the burst
-							// at once.
+							// -1 because the bb_time++ below raises it to 0. The -1 branch further
+							// down then runs in this same Update and raises it to 1, which starts
+							// the burst at once.
 							bb_functions = -1;
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1954>";
 							bb_time = -1;
 						}
 					}
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1957>";
-					if (obj == (target is bb__Plane3 ? (bb__Plane3)(object)target : null)) {
+					if (obj == (obj as bb__Plane3)) {
 						bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1958>";
 						// Enemies already at bb_functions below 0 are skipped, so one enemy is
 						// never defeated twice and never clears its marker twice.
-						if (bb_x + 24.0f > obj.bb_x && bb_x + 0.0f < obj.bb_x + 24.0f && bb_y + 4.0f > obj.bb_y && bb_y < obj.bb_y + 24.0f && (target is bb__Plane3 ? (bb__Plane3)(object)target : null).bb_functions >= 0) {
+						if (bb_x + 24.0f > obj.bb_x && bb_x + 0.0f < obj.bb_x + 24.0f && bb_y + 4.0f > obj.bb_y && bb_y < obj.bb_y + 24.0f && (obj as bb__Plane3).bb_functions >= 0) {
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1959>";
-							(target is bb__Plane3 ? (bb__Plane3)(object)target : null).bb_functions = -1;
+							(obj as bb__Plane3).bb_functions = -1;
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1960>";
 							// Removal happens while the outer enumeration is still running. The
 							// loop keeps going, and the movement and animation steps below still
@@ -85,15 +83,14 @@ internal class bb__Weapon : bb__GameObject
 								bb_list_Enumerator inner = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 								while(inner.bbm_HasNext()){
 									bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1961>";
-									bb__GameObject other = (bb__GameObject)inner.bbm_NextObject();
+									bb__GameObject other = inner.bbm_NextObject();
 									bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1962>";
-									bb__GameObject manager = other;
 									// Every background manager in the list gets the enemy's
 									// bb_bg_id entry in bb_Levels set to 0. The index comes from
 									// the enemy, so it has to be within that array.
-									if (other == (manager is bb__BGManagement ? (bb__BGManagement)(object)manager : null)) {
+									if (other == (other as bb__BGManagement)) {
 										bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1963>";
-										(manager is bb__BGManagement ? (bb__BGManagement)(object)manager : null).bb_Levels[(target is bb__Plane3 ? (bb__Plane3)(object)target : null).bb_bg_id] = 0;
+										(other as bb__BGManagement).bb_Levels[(obj as bb__Plane3).bb_bg_id] = 0;
 									}
 								}
 							}
@@ -126,10 +123,9 @@ internal class bb__Weapon : bb__GameObject
 				bb_list_Enumerator enumerator = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 				while(enumerator.bbm_HasNext()){
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1978>";
-					bb__GameObject obj = (bb__GameObject)enumerator.bbm_NextObject();
+					bb__GameObject obj = enumerator.bbm_NextObject();
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1979>";
-					bb__GameObject target = obj;
-					if (obj == (target is bb__Plane1 ? (bb__Plane1)(object)target : null) && obj.bb_srcY == 0) {
+					if (obj == (obj as bb__Plane1) && obj.bb_srcY == 0) {
 						bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1980>";
 						// The type 2 hitbox is 24 wide and 5 high.
 						if (bb_x + 24.0f > obj.bb_x && bb_x + 0.0f < obj.bb_x + 24.0f && bb_y + 5.0f > obj.bb_y && bb_y < obj.bb_y + 24.0f) {
@@ -140,11 +136,11 @@ internal class bb__Weapon : bb__GameObject
 						}
 					}
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1985>";
-					if (obj == (target is bb__Plane3 ? (bb__Plane3)(object)target : null)) {
+					if (obj == (obj as bb__Plane3)) {
 						bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1986>";
-						if (bb_x + 24.0f > obj.bb_x && bb_x + 0.0f < obj.bb_x + 24.0f && bb_y + 5.0f > obj.bb_y && bb_y < obj.bb_y + 24.0f && (target is bb__Plane3 ? (bb__Plane3)(object)target : null).bb_functions >= 0) {
+						if (bb_x + 24.0f > obj.bb_x && bb_x + 0.0f < obj.bb_x + 24.0f && bb_y + 5.0f > obj.bb_y && bb_y < obj.bb_y + 24.0f && (obj as bb__Plane3).bb_functions >= 0) {
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1987>";
-							(target is bb__Plane3 ? (bb__Plane3)(object)target : null).bb_functions = -1;
+							(obj as bb__Plane3).bb_functions = -1;
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1988>";
 							bb_.bb_GameObjectList.bbm_RemoveEach(this);
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1989>";
@@ -153,12 +149,11 @@ internal class bb__Weapon : bb__GameObject
 								bb_list_Enumerator inner = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 								while(inner.bbm_HasNext()){
 									bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1989>";
-									bb__GameObject other = (bb__GameObject)inner.bbm_NextObject();
+									bb__GameObject other = inner.bbm_NextObject();
 									bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1990>";
-									bb__GameObject manager = other;
-									if (other == (manager is bb__BGManagement ? (bb__BGManagement)(object)manager : null)) {
+									if (other == (other as bb__BGManagement)) {
 										bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1991>";
-										(manager is bb__BGManagement ? (bb__BGManagement)(object)manager : null).bb_Levels[(target is bb__Plane3 ? (bb__Plane3)(object)target : null).bb_bg_id] = 0;
+										(other as bb__BGManagement).bb_Levels[(obj as bb__Plane3).bb_bg_id] = 0;
 									}
 								}
 							}
@@ -201,10 +196,9 @@ internal class bb__Weapon : bb__GameObject
 				bb_list_Enumerator enumerator = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 				while(enumerator.bbm_HasNext()){
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2008>";
-					bb__GameObject obj = (bb__GameObject)enumerator.bbm_NextObject();
+					bb__GameObject obj = enumerator.bbm_NextObject();
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2009>";
-					bb__GameObject target = obj;
-					if (obj == (target is bb__Plane1 ? (bb__Plane1)(object)target : null) && obj.bb_srcY == 0) {
+					if (obj == (obj as bb__Plane1) && obj.bb_srcY == 0) {
 						bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2010>";
 						// The type 3 hitbox is 24 wide and 16 high.
 						if (bb_x + 24.0f > obj.bb_x && bb_x + 0.0f < obj.bb_x + 24.0f && bb_y + 16.0f > obj.bb_y && bb_y < obj.bb_y + 24.0f) {
@@ -215,11 +209,11 @@ internal class bb__Weapon : bb__GameObject
 						}
 					}
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2015>";
-					if (obj == (target is bb__Plane3 ? (bb__Plane3)(object)target : null)) {
+					if (obj == (obj as bb__Plane3)) {
 						bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2016>";
-						if (bb_x + 24.0f > obj.bb_x && bb_x + 0.0f < obj.bb_x + 24.0f && bb_y + 16.0f > obj.bb_y && bb_y < obj.bb_y + 24.0f && (target is bb__Plane3 ? (bb__Plane3)(object)target : null).bb_functions >= 0) {
+						if (bb_x + 24.0f > obj.bb_x && bb_x + 0.0f < obj.bb_x + 24.0f && bb_y + 16.0f > obj.bb_y && bb_y < obj.bb_y + 24.0f && (obj as bb__Plane3).bb_functions >= 0) {
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2017>";
-							(target is bb__Plane3 ? (bb__Plane3)(object)target : null).bb_functions = -1;
+							(obj as bb__Plane3).bb_functions = -1;
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2018>";
 							bb_.bb_GameObjectList.bbm_RemoveEach(this);
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2019>";
@@ -228,12 +222,11 @@ internal class bb__Weapon : bb__GameObject
 								bb_list_Enumerator inner = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 								while(inner.bbm_HasNext()){
 									bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2019>";
-									bb__GameObject other = (bb__GameObject)inner.bbm_NextObject();
+									bb__GameObject other = inner.bbm_NextObject();
 									bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2020>";
-									bb__GameObject manager = other;
-									if (other == (manager is bb__BGManagement ? (bb__BGManagement)(object)manager : null)) {
+									if (other == (other as bb__BGManagement)) {
 										bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2021>";
-										(manager is bb__BGManagement ? (bb__BGManagement)(object)manager : null).bb_Levels[(target is bb__Plane3 ? (bb__Plane3)(object)target : null).bb_bg_id] = 0;
+										(other as bb__BGManagement).bb_Levels[(obj as bb__Plane3).bb_bg_id] = 0;
 									}
 								}
 							}
@@ -273,10 +266,9 @@ internal class bb__Weapon : bb__GameObject
 				bb_list_Enumerator enumerator = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 				while(enumerator.bbm_HasNext()){
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2038>";
-					bb__GameObject obj = (bb__GameObject)enumerator.bbm_NextObject();
+					bb__GameObject obj = enumerator.bbm_NextObject();
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2039>";
-					bb__GameObject target = obj;
-					if (obj == (target is bb__Plane1 ? (bb__Plane1)(object)target : null) && obj.bb_srcY == 0) {
+					if (obj == (obj as bb__Plane1) && obj.bb_srcY == 0) {
 						bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2040>";
 						// The type 4 hitbox is 24 wide and 8 high.
 						if (bb_x + 24.0f > obj.bb_x && bb_x + 0.0f < obj.bb_x + 24.0f && bb_y + 8.0f > obj.bb_y && bb_y < obj.bb_y + 24.0f) {
@@ -287,14 +279,14 @@ internal class bb__Weapon : bb__GameObject
 						}
 					}
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2045>";
-					if (obj == (target is bb__Plane3 ? (bb__Plane3)(object)target : null)) {
+					if (obj == (obj as bb__Plane3)) {
 						bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2046>";
 						// A type 4 hit defeats the enemy, but the shot stays in the list and
 						// touches no background manager. It keeps flying and can hit further
 						// enemies.
-						if (bb_x + 24.0f > obj.bb_x && bb_x + 0.0f < obj.bb_x + 24.0f && bb_y + 8.0f > obj.bb_y && bb_y < obj.bb_y + 24.0f && (target is bb__Plane3 ? (bb__Plane3)(object)target : null).bb_functions >= 0) {
+						if (bb_x + 24.0f > obj.bb_x && bb_x + 0.0f < obj.bb_x + 24.0f && bb_y + 8.0f > obj.bb_y && bb_y < obj.bb_y + 24.0f && (obj as bb__Plane3).bb_functions >= 0) {
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2047>";
-							(target is bb__Plane3 ? (bb__Plane3)(object)target : null).bb_functions = -1;
+							(obj as bb__Plane3).bb_functions = -1;
 						}
 					}
 				}
@@ -331,10 +323,9 @@ internal class bb__Weapon : bb__GameObject
 				bb_list_Enumerator enumerator = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 				while(enumerator.bbm_HasNext()){
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2062>";
-					bb__GameObject obj = (bb__GameObject)enumerator.bbm_NextObject();
+					bb__GameObject obj = enumerator.bbm_NextObject();
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2063>";
-					bb__GameObject target = obj;
-					if (obj == (target is bb__Plane1 ? (bb__Plane1)(object)target : null) && obj.bb_srcY == 0) {
+					if (obj == (obj as bb__Plane1) && obj.bb_srcY == 0) {
 						bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2064>";
 						// The type 5 hitbox is 24 by 24, the same as the target box.
 						if (bb_x + 24.0f > obj.bb_x && bb_x + 0.0f < obj.bb_x + 24.0f && bb_y + 24.0f > obj.bb_y && bb_y < obj.bb_y + 24.0f) {
@@ -345,11 +336,11 @@ internal class bb__Weapon : bb__GameObject
 						}
 					}
 					bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2069>";
-					if (obj == (target is bb__Plane3 ? (bb__Plane3)(object)target : null)) {
+					if (obj == (obj as bb__Plane3)) {
 						bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2070>";
-						if (bb_x + 24.0f > obj.bb_x && bb_x + 0.0f < obj.bb_x + 24.0f && bb_y + 24.0f > obj.bb_y && bb_y < obj.bb_y + 24.0f && (target is bb__Plane3 ? (bb__Plane3)(object)target : null).bb_functions >= 0) {
+						if (bb_x + 24.0f > obj.bb_x && bb_x + 0.0f < obj.bb_x + 24.0f && bb_y + 24.0f > obj.bb_y && bb_y < obj.bb_y + 24.0f && (obj as bb__Plane3).bb_functions >= 0) {
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2071>";
-							(target is bb__Plane3 ? (bb__Plane3)(object)target : null).bb_functions = -1;
+							(obj as bb__Plane3).bb_functions = -1;
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2072>";
 							bb_.bb_GameObjectList.bbm_RemoveEach(this);
 							bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2073>";
@@ -358,12 +349,11 @@ internal class bb__Weapon : bb__GameObject
 								bb_list_Enumerator inner = bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 								while(inner.bbm_HasNext()){
 									bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2073>";
-									bb__GameObject other = (bb__GameObject)inner.bbm_NextObject();
+									bb__GameObject other = inner.bbm_NextObject();
 									bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2074>";
-									bb__GameObject manager = other;
-									if (other == (manager is bb__BGManagement ? (bb__BGManagement)(object)manager : null)) {
+									if (other == (other as bb__BGManagement)) {
 										bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2075>";
-										(manager is bb__BGManagement ? (bb__BGManagement)(object)manager : null).bb_Levels[(target is bb__Plane3 ? (bb__Plane3)(object)target : null).bb_bg_id] = 0;
+										(other as bb__BGManagement).bb_Levels[(obj as bb__Plane3).bb_bg_id] = 0;
 									}
 								}
 							}
