@@ -29,9 +29,8 @@ class bb__BGManagement : bb__GameObject{
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<450>";
 		base.bb_GameObject_new();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<450>";
-		var self=this;
 		bb_std_lang.popErr();
-		return self;
+		return this;
 	}
 	public virtual int bbm_ExitLevel(){
 		bb_std_lang.pushErr();
@@ -70,13 +69,13 @@ class bb__BGManagement : bb__GameObject{
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<467>";
 		var t_dat=bb_std_lang.split(data,"\n");
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<467>";
-		var t_=0;
+		var t_line=0;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<467>";
-		while(t_<bb_std_lang.length(t_dat)){
+		while(t_line<bb_std_lang.length(t_dat)){
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<467>";
-			var c=t_dat[t_];
+			var c=t_dat[t_line];
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<467>";
-			t_+=1;
+			t_line+=1;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<469>";
 			// Parsed as float and then truncated, so a value such as "12.0" gives 12. A line that
 			// does not parse throws.
@@ -102,13 +101,13 @@ class bb__BGManagement : bb__GameObject{
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<480>";
 		var t_dat=bb_std_lang.split(data,"\n");
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<480>";
-		var t_=0;
+		var t_line=0;
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<480>";
-		while(t_<bb_std_lang.length(t_dat)){
+		while(t_line<bb_std_lang.length(t_dat)){
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<480>";
-			var c=t_dat[t_];
+			var c=t_dat[t_line];
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<480>";
-			t_+=1;
+			t_line+=1;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<481>";
 			if(this.bb_Levels[i]!=1279 && (this.bb_Levels[i]<451 || this.bb_Levels[i]>452)){
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<481>";
@@ -132,21 +131,20 @@ class bb__BGManagement : bb__GameObject{
 		bb_std_lang.pushErr();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<500>";
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<500>";
-		var t_=bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+		var t_enum=bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<500>";
-		while(t_.bbm_HasNext()){
+		while(t_enum.bbm_HasNext()){
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<500>";
-			var t_t=(bb__GameObject)t_.bbm_NextObject();
+			var t_obj=t_enum.bbm_NextObject();
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<501>";
-			var t_4=t_t;
 			// The comparison is true only when the object is a bb__Player.
-			if(t_t==(t_4 is bb__Player?t_4:null)){
+			if(t_obj==(t_obj as bb__Player)){
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<502>";
 				// Past the right edge the player reappears at x = -8. That is just inside the left
 				// limit, so the left test below does not fire in the same frame.
-				if(t_t.bb_x>296.0f){
+				if(t_obj.bb_x>296.0f){
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<503>";
-					t_t.bb_x=-8.0f;
+					t_obj.bb_x=-8.0f;
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<504>";
 					// Nothing is added to bb_bg_loaded here, because the last rebuild left it at
 					// the start of the room to the right.
@@ -165,9 +163,9 @@ class bb__BGManagement : bb__GameObject{
 					}
 				}
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<513>";
-				if(t_t.bb_x<-8.0f){
+				if(t_obj.bb_x<-8.0f){
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<514>";
-					t_t.bb_x=296.0f;
+					t_obj.bb_x=296.0f;
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<515>";
 					// Goes back two rooms, 2 * 520: one for the advance left by the last rebuild,
 					// and one to reach the room on the left.
@@ -187,9 +185,9 @@ class bb__BGManagement : bb__GameObject{
 					}
 				}
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<524>";
-				if(t_t.bb_y>200.0f){
+				if(t_obj.bb_y>200.0f){
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<525>";
-					t_t.bb_y=-50.0f;
+					t_obj.bb_y=-50.0f;
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<526>";
 					// Going down one world row adds 8320 and subtracts the 520 advance from the
 					// last rebuild, so the column stays the same.
@@ -217,21 +215,17 @@ class bb__BGManagement : bb__GameObject{
 			bb_x=0;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<546>";
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<546>";
-			var t_2=bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+			var t_enum2=bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<546>";
-			while(t_2.bbm_HasNext()){
+			while(t_enum2.bbm_HasNext()){
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<546>";
-				var t_t2=(bb__GameObject)t_2.bbm_NextObject();
+				var t_obj2=t_enum2.bbm_NextObject();
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<547>";
-				var t_5=t_t2;
-				var t_6=t_t2;
-				var t_7=t_t2;
-				var t_8=t_t2;
 				// Removes the tile objects of all four layers before new ones are made, so the old
 				// room never stays on screen.
-				if((t_t2==(t_5 is bb__Plane1?t_5:null)) || (t_t2==(t_6 is bb__Plane2?t_6:null)) || (t_t2==(t_7 is bb__Plane3?t_7:null)) || (t_t2==(t_8 is bb__Plane4?t_8:null))){
+				if((t_obj2==(t_obj2 as bb__Plane1)) || (t_obj2==(t_obj2 as bb__Plane2)) || (t_obj2==(t_obj2 as bb__Plane3)) || (t_obj2==(t_obj2 as bb__Plane4))){
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<548>";
-					bb_.bb_GameObjectList.bbm_RemoveEach(t_t2);
+					bb_.bb_GameObjectList.bbm_RemoveEach(t_obj2);
 				}
 			}
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<553>";
@@ -365,14 +359,13 @@ class bb__BGManagement : bb__GameObject{
 			var t_c=0;
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<615>";
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<615>";
-			var t_3=bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+			var t_enum3=bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<615>";
-			while(t_3.bbm_HasNext()){
+			while(t_enum3.bbm_HasNext()){
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<615>";
-				var t_t3=(bb__GameObject)t_3.bbm_NextObject();
+				var t_obj3=t_enum3.bbm_NextObject();
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<616>";
-				var t_9=t_t3;
-				if(t_t3==(t_9 is bb__Cross?t_9:null)){
+				if(t_obj3==(t_obj3 as bb__Cross)){
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<616>";
 					t_c=1;
 				}
