@@ -8,9 +8,8 @@ internal class bb__ChipIndicatorDecals : bb__GameObject {
         bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1897>";
         base.bb_GameObject_new();
         bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1897>";
-        bb__ChipIndicatorDecals a=this;
         bb_std_lang.popErr();
-        return a;
+        return this;
     }
     public override int bbm_Update() {
         bb_std_lang.pushErr();

@@ -12,16 +12,14 @@ internal class bb__DeltaTimer {
         // bb_DeltaTimer_new2 skips this, so its first delta spans from 0.
         bb_lastticks=(float)(bb_app.bb_Millisecs());
         bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2509>";
-        bb__DeltaTimer a=this;
         bb_std_lang.popErr();
-        return a;
+        return this;
     }
     public virtual bb__DeltaTimer bb_DeltaTimer_new2() {
         bb_std_lang.pushErr();
         bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<2488>";
-        bb__DeltaTimer a=this;
         bb_std_lang.popErr();
-        return a;
+        return this;
     }
     public virtual int bbm_UpdateDelta() {
         bb_std_lang.pushErr();

@@ -8,9 +8,8 @@ internal class bb__IndicatorRightDecals : bb__GameObject {
         bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1842>";
         base.bb_GameObject_new();
         bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1842>";
-        bb__IndicatorRightDecals a=this;
         bb_std_lang.popErr();
-        return a;
+        return this;
     }
     public override int bbm_Update() {
         bb_std_lang.pushErr();

@@ -14,9 +14,8 @@ internal class bb__Plane1 : bb__GameObject
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<82>";
 		base.bb_GameObject_new();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<82>";
-		var t_2=this;
 		bb_std_lang.popErr();
-		return t_2;
+		return this;
 	}
 	/// <summary>
 	/// Plane1 tiles never change on their own, so Update does nothing and always returns 0.
@@ -36,9 +35,8 @@ internal class bb__Plane2 : bb__GameObject
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<93>";
 		base.bb_GameObject_new();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<93>";
-		var t_2=this;
 		bb_std_lang.popErr();
-		return t_2;
+		return this;
 	}
 	/// <summary>
 	/// Plane2 animates only tiles on source row 168 with srcX of at least 24; other tiles stay as
@@ -124,9 +122,8 @@ internal class bb__Plane3 : bb__GameObject
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<141>";
 		base.bb_GameObject_new();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<141>";
-		var t_2=this;
 		bb_std_lang.popErr();
-		return t_2;
+		return this;
 	}
 	/// <summary>
 	/// Plane3 is the walker. While bb_functions is 0 it patrols; any other value plays its death
@@ -184,14 +181,13 @@ internal class bb__Plane3 : bb__GameObject
 				// Only Plane1 tiles with srcY 0 act as obstacles. When one sits on the walker's
 				// row and overlaps it horizontally, the walker flips to the other direction's
 				// first frame.
-				bb_list_Enumerator t_3=bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+				bb_list_Enumerator t_enum=bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<166>";
-				while(t_3.bbm_HasNext()){
+				while(t_enum.bbm_HasNext()){
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<166>";
-					bb__GameObject t_o=t_3.bbm_NextObject();
+					bb__GameObject t_o=t_enum.bbm_NextObject();
 					bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<167>";
-					bb__GameObject t_i=t_o;
-					if(t_o==(t_i as bb__Plane1) && t_o.bb_srcY==0){
+					if(t_o==(t_o as bb__Plane1) && t_o.bb_srcY==0){
 						bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<168>";
 						if(bb_y==t_o.bb_y){
 							bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<169>";
@@ -268,9 +264,8 @@ internal class bb__PlayerDeath : bb__GameObject
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<731>";
 		base.bb_GameObject_new();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<731>";
-		var t_2=this;
 		bb_std_lang.popErr();
-		return t_2;
+		return this;
 	}
 	/// <summary>
 	/// The effect lasts 11 updates. It removes itself on the eleventh, but the loop below still
@@ -289,19 +284,17 @@ internal class bb__PlayerDeath : bb__GameObject
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<738>";
 		// Every Player in the list is told to explode on each update while this effect exists, not
 		// only the nearest one.
-		bb_list_Enumerator t_3=bb_.bb_GameObjectList.bbm_ObjectEnumerator();
+		bb_list_Enumerator t_enum=bb_.bb_GameObjectList.bbm_ObjectEnumerator();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<738>";
-		while(t_3.bbm_HasNext()){
+		while(t_enum.bbm_HasNext()){
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<738>";
-			bb__GameObject t_o=t_3.bbm_NextObject();
+			bb__GameObject t_o=t_enum.bbm_NextObject();
 			bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<739>";
-			bb__GameObject t_i=t_o;
 			// The as-cast returns null for non-Player objects, so the comparison holds only for
 			// Player instances.
-			if(t_o==(t_i as bb__Player)){
+			if(t_o==(t_o as bb__Player)){
 				bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<739>";
-				bb__GameObject t_i2=t_o;
-				(t_i2 as bb__Player).bbm_PlayerBoom();
+				(t_o as bb__Player).bbm_PlayerBoom();
 			}
 		}
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<735>";
@@ -317,9 +310,8 @@ internal class bb__Plane4 : bb__GameObject
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<210>";
 		base.bb_GameObject_new();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<210>";
-		var t_2=this;
 		bb_std_lang.popErr();
-		return t_2;
+		return this;
 	}
 	public override int bbm_Update(){
 		bb_std_lang.pushErr();
@@ -336,9 +328,8 @@ internal class bb__Boom : bb__GameObject
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<720>";
 		base.bb_GameObject_new();
 		bb_std_lang.errInfo="D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<720>";
-		var t_2=this;
 		bb_std_lang.popErr();
-		return t_2;
+		return this;
 	}
 	/// <summary>
 	/// The explosion steps one 24-pixel frame per update and removes itself on the eighth. Its srcX
