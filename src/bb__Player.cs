@@ -45,7 +45,7 @@ bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.mon
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<802>";
 			while(t_enum.bbm_HasNext()){
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<802>";
-				bb__GameObject t_obj = (bb__GameObject)t_enum.bbm_NextObject();
+				bb__GameObject t_obj = t_enum.bbm_NextObject();
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<803>";
 				// Each shot is tied to an IndicatorLeft object. With one indicator in the list, at
 				// most one shot is fired per press.
@@ -907,7 +907,7 @@ bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.mon
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1207>";
 				while(t_enum.bbm_HasNext()){
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1207>";
-					bb__GameObject t_obj = (bb__GameObject)t_enum.bbm_NextObject();
+					bb__GameObject t_obj = t_enum.bbm_NextObject();
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1208>";
 					if(t_obj == (t_obj as bb__Plane1)) {
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1209>";
@@ -1020,7 +1020,7 @@ bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.mon
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1248>";
 			while(t_enum.bbm_HasNext()){
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1248>";
-				bb__GameObject t_obj = (bb__GameObject)t_enum.bbm_NextObject();
+				bb__GameObject t_obj = t_enum.bbm_NextObject();
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1249>";
 				if(t_obj == (t_obj as bb__Plane1)) {
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1250>";
@@ -1169,7 +1169,7 @@ bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.mon
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1299>";
 			while(t_enum2.bbm_HasNext()){
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1299>";
-				bb__GameObject t_obj2 = (bb__GameObject)t_enum2.bbm_NextObject();
+				bb__GameObject t_obj2 = t_enum2.bbm_NextObject();
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1300>";
 				if(t_obj2 == (t_obj2 as bb__BGManagement)) {
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1311>";
@@ -1290,7 +1290,7 @@ bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.mon
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1397>";
 				while(t_enum3.bbm_HasNext()){
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1397>";
-					bb__GameObject t_obj3 = (bb__GameObject)t_enum3.bbm_NextObject();
+					bb__GameObject t_obj3 = t_enum3.bbm_NextObject();
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1398>";
 					if(t_obj3 == (t_obj3 as bb__Cross)) {
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1399>";
@@ -1306,7 +1306,7 @@ bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.mon
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1406>";
 				while(t_enum4.bbm_HasNext()){
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1406>";
-					bb__GameObject t_obj4 = (bb__GameObject)t_enum4.bbm_NextObject();
+					bb__GameObject t_obj4 = t_enum4.bbm_NextObject();
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1407>";
 					if(t_obj4 == (t_obj4 as bb__BGManagement)) {
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1410>";
@@ -1336,7 +1336,7 @@ bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.mon
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1424>";
 			while(t_enum5.bbm_HasNext()){
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1424>";
-				bb__GameObject t_obj5 = (bb__GameObject)t_enum5.bbm_NextObject();
+				bb__GameObject t_obj5 = t_enum5.bbm_NextObject();
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1425>";
 				if(t_obj5 == (t_obj5 as bb__Cross)) {
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1426>";
@@ -1491,7 +1491,7 @@ bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.mon
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1480>";
 			while(t_enum.bbm_HasNext()){
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1480>";
-				bb__GameObject t_obj = (bb__GameObject)t_enum.bbm_NextObject();
+				bb__GameObject t_obj = t_enum.bbm_NextObject();
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1481>";
 				if(t_obj == (t_obj as bb__Plane1)) {
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1482>";
@@ -1661,7 +1661,7 @@ bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.mon
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1537>";
 								while(t_enum2.bbm_HasNext()){
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1537>";
-									bb__GameObject t_obj2 = (bb__GameObject)t_enum2.bbm_NextObject();
+									bb__GameObject t_obj2 = t_enum2.bbm_NextObject();
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1538>";
 									if(t_obj2 == (t_obj2 as bb__BGManagement)) {
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1539>";
@@ -1690,7 +1690,7 @@ bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.mon
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1550>";
 								while(t_enum3.bbm_HasNext()){
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1550>";
-									bb__GameObject t_obj3 = (bb__GameObject)t_enum3.bbm_NextObject();
+									bb__GameObject t_obj3 = t_enum3.bbm_NextObject();
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1551>";
 									if(t_obj3 == (t_obj3 as bb__BGManagement)) {
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1552>";
@@ -1719,7 +1719,7 @@ bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.mon
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1563>";
 								while(t_enum4.bbm_HasNext()){
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1563>";
-									bb__GameObject t_obj4 = (bb__GameObject)t_enum4.bbm_NextObject();
+									bb__GameObject t_obj4 = t_enum4.bbm_NextObject();
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1564>";
 									if(t_obj4 == (t_obj4 as bb__BGManagement)) {
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1565>";
@@ -1735,7 +1735,7 @@ bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.mon
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1570>";
 								while(t_enum5.bbm_HasNext()){
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1570>";
-									bb__GameObject t_obj5 = (bb__GameObject)t_enum5.bbm_NextObject();
+									bb__GameObject t_obj5 = t_enum5.bbm_NextObject();
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1571>";
 									if(t_obj5 == (t_obj5 as bb__Cross)) {
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1572>";
@@ -1875,7 +1875,7 @@ bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.mon
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1637>";
 			while(t_enum6.bbm_HasNext()){
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1637>";
-				bb__GameObject t_obj6 = (bb__GameObject)t_enum6.bbm_NextObject();
+				bb__GameObject t_obj6 = t_enum6.bbm_NextObject();
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1638>";
 				if(t_obj6 == (t_obj6 as bb__IndicatorRight)) {
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1639>";
@@ -1907,7 +1907,7 @@ bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.mon
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1653>";
 			while(t_enum7.bbm_HasNext()){
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1653>";
-				bb__GameObject t_obj7 = (bb__GameObject)t_enum7.bbm_NextObject();
+				bb__GameObject t_obj7 = t_enum7.bbm_NextObject();
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1654>";
 				if(t_obj7 == (t_obj7 as bb__ChipIndicatorDecals)) {
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1655>";
@@ -1926,7 +1926,7 @@ bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.mon
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1659>";
 				while(t_enum8.bbm_HasNext()){
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1659>";
-					bb__GameObject t_obj8 = (bb__GameObject)t_enum8.bbm_NextObject();
+					bb__GameObject t_obj8 = t_enum8.bbm_NextObject();
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1660>";
 					if(t_obj8 == (t_obj8 as bb__BGManagement)) {
 bb_std_lang.errInfo = "D:/MonkeyPro44/bananas/ralririo/electromon/electromon.monkey<1661>";
